@@ -14,22 +14,16 @@ public class Playertest : MonoBehaviour {
 	public Button left;
 	public Button right;
 
-	private Button Up;
 	// Use this for initialization
 	void Start () {
 		scoreText.text = "分數:" + score;
 		gameOverText.enabled = false;
 		player = GetComponent<Rigidbody>();
 
-		// Up is reused to wire each of the four buttons in turn.
-		Up = up1.GetComponent<Button>();
-		Up.onClick.AddListener(UpOnClick);
-		Up = left.GetComponent<Button>();
-		Up.onClick.AddListener(LeftOnClick);
-		Up = down.GetComponent<Button>();
-		Up.onClick.AddListener(DownOnClick);
-		Up = right.GetComponent<Button>();
-		Up.onClick.AddListener(RightOnClick);
+		up1.GetComponent<Button>().onClick.AddListener(UpOnClick);
+		left.GetComponent<Button>().onClick.AddListener(LeftOnClick);
+		down.GetComponent<Button>().onClick.AddListener(DownOnClick);
+		right.GetComponent<Button>().onClick.AddListener(RightOnClick);
 
 	}
 	void UpOnClick() {
